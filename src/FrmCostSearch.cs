@@ -22,6 +22,25 @@ namespace EvtaDor.BizPeri.Client.WinUI
 		private System.Windows.Forms.DataGridTextBoxColumn dataGridTextBoxColumn6;
 		private System.Windows.Forms.DataGridTextBoxColumn dataGridTextBoxColumn7;
 		private System.Windows.Forms.DataGridTextBoxColumn dataGridTextBoxColumn8;
+		private Infoking.Common.Windows.Control.IKPanel ikPanel1;
+		private Infoking.Common.Windows.Control.IKPanel ikPanel2;
+		private Infoking.Common.Windows.Control.IKSplitter ikSplitter1;
+		private Infoking.BizPeri.Windows.Control.IKExtendGrid ikExtendGrid1;
+		private Infoking.BizPeri.Windows.Control.IKGradualLabel ikGradualLabel1;
+		private Infoking.BizPeri.Windows.Control.IKTextButton txtProductNo1;
+		private Infoking.BizPeri.Windows.Control.IKTextButton txtProductNo2;
+		private Infoking.Common.Windows.Control.IKTextBox txtProductName1;
+		private Infoking.Common.Windows.Control.IKTextBox txtProductName2;
+		private Infoking.Common.Windows.Control.IKComboBox cbUnit1;
+		private Infoking.Common.Windows.Control.IKComboBox cbUnit2;
+		private Infoking.Common.Windows.Control.IKButton btnSearch;
+		private Infoking.Common.Windows.Control.IKButton btnClear;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel1;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel2;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel3;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel4;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel5;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel7;
 
 		public FrmCostSearch()
 		{
