@@ -41,6 +41,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 		private Infoking.Common.Windows.Control.IKLabel ikLabel4;
 		private Infoking.Common.Windows.Control.IKLabel ikLabel5;
 		private Infoking.Common.Windows.Control.IKLabel ikLabel7;
+		private System.Data.DataTable dtProduct;
 
 		public FrmCostSearch()
 		{
@@ -194,14 +195,14 @@ namespace EvtaDor.BizPeri.Client.WinUI
 																												  this.dataGridTextBoxColumn7,
 																												  this.dataGridTextBoxColumn8});
 			this.dataGridTableStyle1.HeaderForeColor = System.Drawing.SystemColors.ControlText;
-			this.dataGridTableStyle1.MappingName = "";
+			this.dataGridTableStyle1.MappingName = "Product";
 			// 
 			// dataGridTextBoxColumn1
 			// 
 			this.dataGridTextBoxColumn1.Format = "";
 			this.dataGridTextBoxColumn1.FormatInfo = null;
 			this.dataGridTextBoxColumn1.HeaderText = "产品编号";
-			this.dataGridTextBoxColumn1.MappingName = "";
+			this.dataGridTextBoxColumn1.MappingName = "ProductNo";
 			this.dataGridTextBoxColumn1.ReadOnly = true;
 			this.dataGridTextBoxColumn1.Width = 95;
 			// 
@@ -210,7 +211,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.dataGridTextBoxColumn2.Format = "";
 			this.dataGridTextBoxColumn2.FormatInfo = null;
 			this.dataGridTextBoxColumn2.HeaderText = "产品名称";
-			this.dataGridTextBoxColumn2.MappingName = "";
+			this.dataGridTextBoxColumn2.MappingName = "ProductName";
 			this.dataGridTextBoxColumn2.ReadOnly = true;
 			this.dataGridTextBoxColumn2.Width = 95;
 			// 
@@ -219,7 +220,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.dataGridTextBoxColumn3.Format = "";
 			this.dataGridTextBoxColumn3.FormatInfo = null;
 			this.dataGridTextBoxColumn3.HeaderText = "发票品名";
-			this.dataGridTextBoxColumn3.MappingName = "";
+			this.dataGridTextBoxColumn3.MappingName = "InvoiceName";
 			this.dataGridTextBoxColumn3.ReadOnly = true;
 			this.dataGridTextBoxColumn3.Width = 115;
 			// 
@@ -228,7 +229,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.dataGridTextBoxColumn4.Format = "";
 			this.dataGridTextBoxColumn4.FormatInfo = null;
 			this.dataGridTextBoxColumn4.HeaderText = "单位";
-			this.dataGridTextBoxColumn4.MappingName = "";
+			this.dataGridTextBoxColumn4.MappingName = "Unit";
 			this.dataGridTextBoxColumn4.ReadOnly = true;
 			this.dataGridTextBoxColumn4.Width = 45;
 			// 
@@ -238,7 +239,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.dataGridTextBoxColumn5.Format = "F2";
 			this.dataGridTextBoxColumn5.FormatInfo = null;
 			this.dataGridTextBoxColumn5.HeaderText = "成本";
-			this.dataGridTextBoxColumn5.MappingName = "";
+			this.dataGridTextBoxColumn5.MappingName = "Cost";
 			this.dataGridTextBoxColumn5.ReadOnly = true;
 			this.dataGridTextBoxColumn5.Width = 75;
 			// 
@@ -248,7 +249,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.dataGridTextBoxColumn6.Format = "F2";
 			this.dataGridTextBoxColumn6.FormatInfo = null;
 			this.dataGridTextBoxColumn6.HeaderText = "标准售价";
-			this.dataGridTextBoxColumn6.MappingName = "";
+			this.dataGridTextBoxColumn6.MappingName = "Price";
 			this.dataGridTextBoxColumn6.ReadOnly = true;
 			this.dataGridTextBoxColumn6.Width = 75;
 			// 
@@ -257,7 +258,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.dataGridTextBoxColumn7.Format = "F2";
 			this.dataGridTextBoxColumn7.FormatInfo = null;
 			this.dataGridTextBoxColumn7.HeaderText = "库存数量";
-			this.dataGridTextBoxColumn7.MappingName = "";
+			this.dataGridTextBoxColumn7.MappingName = "Quantity";
 			this.dataGridTextBoxColumn7.Width = 75;
 			// 
 			// dataGridTextBoxColumn8
@@ -265,7 +266,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.dataGridTextBoxColumn8.Format = "F2";
 			this.dataGridTextBoxColumn8.FormatInfo = null;
 			this.dataGridTextBoxColumn8.HeaderText = "总成本";
-			this.dataGridTextBoxColumn8.MappingName = "";
+			this.dataGridTextBoxColumn8.MappingName = "TotalCost";
 			this.dataGridTextBoxColumn8.Width = 75;
 			// 
 			// ikSplitter1
@@ -378,6 +379,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.btnSearch.Size = new System.Drawing.Size(64, 23);
 			this.btnSearch.TabIndex = 12;
 			this.btnSearch.Text = "查 找";
+			this.btnSearch.Click += new System.EventHandler(this.btnSearch_Click);
 			// 
 			// ikLabel7
 			// 
@@ -453,11 +455,56 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.Name = "FrmCostSearch";
 			this.Text = "库存成本查询";
 			this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+			this.Load += new System.EventHandler(this.FrmCostSearch_Load);
 			this.ikPanel1.ResumeLayout(false);
 			this.ikPanel2.ResumeLayout(false);
 			this.ResumeLayout(false);
 
 		}
 		#endregion
+
+		private void FrmCostSearch_Load(object sender, System.EventArgs e)
+		{
+			System.Data.DataSet dsInventory = new System.Data.DataSet("Inventory");
+			this.dtProduct = dsInventory.Tables.Add("Product");
+			this.dtProduct.Columns.Add("ProductNo");
+			this.dtProduct.Columns.Add("ProductName");
+			this.dtProduct.Columns.Add("InvoiceName");
+			this.dtProduct.Columns.Add("Unit");
+			this.dtProduct.Columns.Add("Cost", typeof(System.Decimal));
+			this.dtProduct.Columns.Add("Price", typeof(System.Decimal));
+			this.dtProduct.Columns.Add("Quantity", typeof(System.Decimal));
+			this.dtProduct.Columns.Add("TotalCost", typeof(System.Decimal), "Cost * Quantity");
+			dsInventory.ReadXml(System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Inventory.xml"));
+			foreach(System.Data.DataRow row in new System.Data.DataView(this.dtProduct, "", "Unit", System.Data.DataViewRowState.CurrentRows).ToTable(true, "Unit").Rows)
+			{
+				this.cbUnit1.Items.Add(row["Unit"]);
+				this.cbUnit2.Items.Add(row["Unit"]);
+			}
+		}
+
+		private void btnSearch_Click(object sender, System.EventArgs e)
+		{
+			System.Data.DataTable dtResult = this.dtProduct.Clone();
+			foreach(System.Data.DataRow row in this.dtProduct.Rows)
+			{
+				if(InRange((string)row["ProductNo"], this.txtProductNo1.Text, this.txtProductNo2.Text)
+					&& InRange((string)row["ProductName"], this.txtProductName1.Text, this.txtProductName2.Text)
+					&& InRange((string)row["Unit"], this.cbUnit1.Text, this.cbUnit2.Text))
+				{
+					dtResult.ImportRow(row);
+				}
+			}
+			this.ikExtendGrid1.DataSource = dtResult;
+		}
+
+		/// <summary>
+		/// Whether value lies between from and to, both inclusive; a blank bound leaves that side open.
+		/// </summary>
+		private static bool InRange(string value, string from, string to)
+		{
+			return (from.Length == 0 || System.String.Compare(value, from) >= 0)
+				&& (to.Length == 0 || System.String.Compare(value, to) <= 0);
+		}
 	}
 }

@@ -3,6 +3,9 @@ using System.Windows.Forms;
 using EvtaDor.BizPeri.Client.WinUI;
 using Xunit;
 
+// Mono's Windows Forms keeps one driver for the process: the forms are opened one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 public class FrmCostSearchTests
 {
 	// The form's controls are private designer fields, so the tests reach them by name.
