@@ -370,6 +370,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.btnClear.Size = new System.Drawing.Size(64, 23);
 			this.btnClear.TabIndex = 13;
 			this.btnClear.Text = "清 除";
+			this.btnClear.Click += new System.EventHandler(this.btnClear_Click);
 			// 
 			// btnSearch
 			// 
@@ -496,6 +497,16 @@ namespace EvtaDor.BizPeri.Client.WinUI
 				}
 			}
 			this.ikExtendGrid1.DataSource = dtResult;
+		}
+
+		private void btnClear_Click(object sender, System.EventArgs e)
+		{
+			this.txtProductNo1.Text = "";
+			this.txtProductNo2.Text = "";
+			this.txtProductName1.Text = "";
+			this.txtProductName2.Text = "";
+			this.cbUnit1.Text = "";
+			this.cbUnit2.Text = "";
 		}
 
 		/// <summary>
