@@ -128,7 +128,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.ikExtendGrid1.CaptionFont = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));
 			this.ikExtendGrid1.CaptionForeColor = System.Drawing.SystemColors.ActiveCaptionText;
 			this.ikExtendGrid1.CaptionText = "";
-			this.ikExtendGrid1.CaptionVisiable = false;
+			this.ikExtendGrid1.CaptionVisible = false;
 			this.ikExtendGrid1.CurrentPage = 1;
 			this.ikExtendGrid1.DataSourceCount = 0;
 			this.ikExtendGrid1.DataTableStyleName = "";

@@ -7,12 +7,6 @@ namespace Infoking.BizPeri.Windows.Control
 	{
 		public bool AutoScroll { get; set; }
 
-		public bool CaptionVisiable
-		{
-			get { return this.CaptionVisible; }
-			set { this.CaptionVisible = value; }
-		}
-
 		public int CurrentPage { get; set; }
 		public int DataSourceCount { get; set; }
 		public string DataTableStyleName { get; set; }
